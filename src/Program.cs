@@ -1,0 +1,18 @@
+using System;
+using System.Text;
+
+namespace StringBuilder
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            Console.WriteLine("Enter your string");
+            string n = Console.ReadLine();
+            int len = n.Length;
+            // The full length is passed so every character is counted, not just a prefix.
+            Console.WriteLine(StringOperations.totalOperations(n,len));
+            Console.ReadKey();
+        }
+    }
+}
