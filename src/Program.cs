@@ -8,7 +8,7 @@ namespace StringBuilder
         static void Main(string[] args)
         {
             Console.WriteLine("Enter your string");
-            string n = Console.ReadLine();
+            string n = Console.ReadLine() ?? "";
             int len = n.Length;
             // The full length is passed so every character is counted, not just a prefix.
             Console.WriteLine(StringOperations.totalOperations(n,len));
