@@ -16,14 +16,10 @@ namespace StringBuilder
                 if (dict.ContainsKey(str[i])) dict[str[i]] = dict[str[i]] + 1;
                 else dict.Add(str[i], 1);
             }
-           // Only distinct counts are kept: "aabbc" gives counts 2, 2, 1 and returns 2.
-           var n = new HashSet<int>();
-            foreach (var i in dict) n.Add(i.Value);
-            
-            
-             
-           
-            return n.Count;
+            // Only distinct counts are kept: "aabbc" gives counts 2, 2, 1 and returns 2.
+            var distinctCounts = new HashSet<int>();
+            foreach (var entry in dict) distinctCounts.Add(entry.Value);
+            return distinctCounts.Count;
         }
     }
 }
