@@ -8,10 +8,9 @@ namespace StringBuilder
         static void Main(string[] args)
         {
             Console.WriteLine("Enter your string");
-            string n = Console.ReadLine() ?? "";
-            int len = n.Length;
+            string input = Console.ReadLine() ?? "";
             // The full length is passed so every character is counted, not just a prefix.
-            Console.WriteLine(StringOperations.totalOperations(n,len));
+            Console.WriteLine(StringOperations.totalOperations(input, input.Length));
             Console.ReadKey();
         }
     }
